@@ -126,4 +126,12 @@ public enum IAPEngagementType {
 	END_CARD,
 	AUTOMATIC
 }
+public enum GiftType
+{
+	LIFE,
+}
+public enum SpellKind
+{
+	None,
+}
 #endregion

@@ -1,0 +1,9 @@
+using System;
+
+public class GiftNotSentInvitePopup : PopupGeneral
+{
+	public static void ShowPopup(Action onClose)
+	{
+		ShowPreloadedPopup(typeof(GiftNotSentInvitePopup), onClose);
+	}
+}

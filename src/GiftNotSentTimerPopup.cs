@@ -1,0 +1,9 @@
+using System;
+
+public class GiftNotSentTimerPopup : PopupGeneral
+{
+	public static void ShowPopup(Action onClose)
+	{
+		ShowPreloadedPopup(typeof(GiftNotSentTimerPopup), onClose);
+	}
+}
